@@ -1,0 +1,4 @@
+namespace GALREVAN.PortalModules.Base.Models
+{
+    public record ModuleViewModel(String Title, String View);
+}
