@@ -9,7 +9,8 @@ namespace GALREVAN.PortalModules.Base.Business
     public abstract class BaseModuleComponent : ViewComponent
     {
         protected BaseModuleComponent(IServiceProvider serviceProvider, IPluginCatalog pluginCatalog, IPortalSettingService portalSettingService)
-        { }
+        {
+        }
         public abstract Task<IViewComponentResult> InvokeAsync(String moduleConfig, String title);
         protected Task<ModuleViewModel> Process(String moduleConfig, String title)
             => Task.FromResult(JsonSerializer.Deserialize<ModuleViewModel>(String.IsNullOrEmpty(moduleConfig) ? "{}" : moduleConfig) with { Title = title });
